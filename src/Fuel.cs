@@ -16,7 +16,7 @@ public class Fuel : MonoBehaviour {
 		Debug.Log("Con Colision");
 		// The tag is checked on the collider's parent, so the player's collider must sit on a
 		// child object.
-		if (other.transform.parent.gameObject.tag == "Player") {
+		if (other.transform.parent != null && other.transform.parent.gameObject.tag == "Player") {
 			GameObject player = GameObject.FindWithTag("Player");
 			player.SendMessage("PLayCollectSound");
 			// Aumentar tiempo de vuelo
