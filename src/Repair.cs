@@ -22,8 +22,8 @@ public class Repair : MonoBehaviour {
 		if(other.transform.parent != null && other.transform.parent.gameObject.tag == "Player") {
 			GameObject player = GameObject.FindWithTag("Player");
 			player.SendMessage("SetHealth",100);	
-			GameObject MenuBody = GameObject.Find("Hud Camera");
-			GamePlayLevelInfo level = MenuBody.GetComponent("GamePlayLevelInfo") as GamePlayLevelInfo;
+			GameObject hudCamera = GameObject.Find("Hud Camera");
+			GamePlayLevelInfo level = hudCamera.GetComponent("GamePlayLevelInfo") as GamePlayLevelInfo;
 			level.SetRepairTask();
 
 			player.SendMessage ("PLayCollectSound");
